@@ -28,11 +28,11 @@ namespace GetBackupSetInfoNameSpace {
         /// The three dates are long values, omitted when they are 0. Their epoch and unit are not
         /// defined here, so writer and reader must agree on them.
         /// </summary>
-        private long lStartDateField = ((long)(0));
+        private long lStartDateField = 0L;
 
-        private long lFinishDateField = ((long)(0));
+        private long lFinishDateField = 0L;
 
-        private long lCreateDateField = ((long)(0));
+        private long lCreateDateField = 0L;
         
         private int nMajorVersionField = 0;
 
